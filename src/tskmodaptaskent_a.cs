@@ -4,8 +4,6 @@ namespace tskvwaptask_
 	using Ramco.VW.RT.Web.Core;
 	using Ramco.VW.RT.Web.Controls;
 	using System.Security.Principal;
-	using Ramco.Web.ControlsUtil;
-	using Ramco.VW.Generic;
 	using Ramco.VW.RT.State;
 	using System.Collections;
 	using System.Collections.Generic;
