@@ -226,8 +226,8 @@ namespace tskvwaptask_
 		{
 			try
 			{
-				// This returns the boxed value true, not null, for every context name.
-				return true;
+				// This returns null for every context name, as the stage hooks do.
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1581,7 +1581,7 @@ namespace tskvwaptask_
 		}
 
 		/// <summary>
-		/// The stage hooks return null, while the plain GetContextValue returns true.
+		/// The stage hooks return null, as the plain GetContextValue does.
 		/// </summary>
 		public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
 		{

@@ -272,7 +272,7 @@ namespace tskvwaptask_
             try
             {
 
-                return true;
+                return null;
             }
             catch (Exception ex)
             {

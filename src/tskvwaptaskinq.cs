@@ -248,10 +248,9 @@ namespace tskvwaptask_
         {
             try
             {
-                // This returns boxed true for every context name. The
-                // GetContextValue_Start/_End/_ErrHdlr hooks below return null instead. The two
-                // must not be assumed interchangeable.
-                return true;
+                // This returns null for every context name, as the
+                // GetContextValue_Start/_End/_ErrHdlr hooks below do.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1268,7 +1267,7 @@ namespace tskvwaptask_
         }
 
         /// <summary>
-        /// Returns null for every context name, unlike GetContextValue above, which returns true.
+        /// Returns null for every context name, as GetContextValue above does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

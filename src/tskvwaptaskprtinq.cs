@@ -316,14 +316,14 @@ namespace tskvwaptask_
             }
         }
         /// <summary>
-        /// The default answers a boxed true for every context name. This differs from the staged
-        /// GetContextValue hooks below, which return null.
+        /// The default answers null for every context name, as the staged
+        /// GetContextValue hooks below do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return ((object)true);
+                return null;
             }
             catch (Exception exc)
             {

@@ -167,10 +167,8 @@ namespace tskvwaptask_ {
 
 		public object GetContextValue(string sContextName) {
 			try {
-				// This neutral value is the boolean true, not null. The _Start, _End and _ErrHdlr
-				// context hooks return null instead, so callers must not treat the two hook kinds
-				// as interchangeable.
-				return true;
+				// This neutral value is null, as the _Start, _End and _ErrHdlr context hooks return.
+				return null;
 			} catch (Exception e) {
 				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 				throw new Exception(e.Message, e);

@@ -254,12 +254,12 @@ namespace tskvwaptask_.Tests
 			string sContextName = "click";
 			Exception ex = new Exception("context failed");
 
-			Assert.Equal(true, objContext.GetContextValue(sContextName));
+			Assert.Null(objContext.GetContextValue(sContextName));
 			Assert.Null(objHooks.GetContextValue_Start(ref sContextName, ref htContextItems) ?? objHooks.GetContextValue_Start(ref sContextName, ref htTable));
 			Assert.Null(objHooks.GetContextValue_End(ref sContextName, ref htContextItems) ?? objHooks.GetContextValue_End(ref sContextName, ref htTable));
 			Assert.Null(objHooks.GetContextValue_ErrHdlr(ref sContextName, ref htContextItems, ref ex) ?? objHooks.GetContextValue_ErrHdlr(ref sContextName, ref htTable, ref ex));
 			objContext.SetContextValue(sContextName, "other");
-			Assert.Equal(true, objContext.GetContextValue(sContextName));
+			Assert.Null(objContext.GetContextValue(sContextName));
 		}
 
 		[Theory, MemberData(nameof(Callouts))]
