@@ -115,10 +115,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                // The message is built with String.Concat over an array rather than with +. The
-                // result is the same, but the element order must keep the quotes paired.
-                string[] sarrMessage = { "ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0010", exc.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
 		}
@@ -156,8 +153,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -178,8 +174,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0006", exc.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -261,8 +256,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0016", exc.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -277,8 +271,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0017", exc.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1088,8 +1081,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0006", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1107,8 +1099,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0006", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1128,8 +1119,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0006", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1146,8 +1136,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0006", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1167,8 +1156,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0006", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1185,8 +1173,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0006", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1368,8 +1355,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // Returning false, not rethrowing, is the error result for this stage.
                 return false;
             }
@@ -1398,8 +1384,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // This is the same false-on-error rule as in the Dictionary overload.
                 return false;
             }
@@ -1427,8 +1412,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // The error result is false; nothing is rethrown.
                 return false;
             }
@@ -1455,8 +1439,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // The error result is false, matching the Dictionary overload.
                 return false;
             }
@@ -1483,8 +1466,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // The error result is false; the exception is only recorded in the session message
                 // list.
                 return false;
@@ -1512,8 +1494,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // The error result is false, as in the other PerformTask stages.
                 return false;
             }
@@ -1540,8 +1521,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // The error result is false.
                 return false;
             }
@@ -1567,8 +1547,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // The error result is false.
                 return false;
             }
@@ -1594,8 +1573,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // The error result is false.
                 return false;
             }
@@ -1621,8 +1599,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // The error result is false.
                 return false;
             }
@@ -1649,8 +1626,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // An error inside the error handler is logged and returns false, not rethrown.
                 return false;
             }
@@ -1676,8 +1652,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0009", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 // The error result is false.
                 return false;
             }
@@ -1700,8 +1675,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0010", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1719,8 +1693,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0010", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1741,8 +1714,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0010", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1759,8 +1731,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0010", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1780,8 +1751,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0010", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
 		}
@@ -1798,8 +1768,7 @@ namespace tskvwaptask_
 			}
 			catch (Exception exc)
 			{
-                string[] sarrMessage = { "tskvwaptaskprtinq : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0010", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
 			}
         }
@@ -1819,8 +1788,7 @@ namespace tskvwaptask_
 			}
 			catch (Exception exc)
 			{
-                string[] sarrMessage = { "tskvwaptaskprtinq : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0010", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
 			}
         }
@@ -1837,8 +1805,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0010", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2516,8 +2483,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0016", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2535,8 +2501,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0016", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2556,8 +2521,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0016", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2574,8 +2538,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0016", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2595,8 +2558,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0016", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2613,8 +2575,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0016", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2635,8 +2596,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0017", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2656,8 +2616,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0017", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);
                 throw new Exception(exc.Message, exc);
 			}
         }
@@ -2677,8 +2636,7 @@ namespace tskvwaptask_
             }
             catch (Exception exc)
             {
-                string[] sarrMessage = { "tskvwaptaskprtinq : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(sarrMessage), "ILBO0017", exc.Message);
+                FillMessageObject("tskvwaptaskprtinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
