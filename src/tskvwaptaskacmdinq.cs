@@ -806,11 +806,10 @@ namespace tskvwaptask_
           /// </summary>
           public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string,object>htContextItems)
         {
-            string sValue = "";
             try
             {
 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -822,11 +821,10 @@ namespace tskvwaptask_
         }
           public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
           {
-              string sValue = "";
               try
               {
 
-                  return sValue;
+                  return "";
               }
               catch (Exception ex)
               {
@@ -839,13 +837,12 @@ namespace tskvwaptask_
     
            public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string,object>htContextItems)
         {
-            string sValue = "";
             try
             {
 
 
 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -857,13 +854,12 @@ namespace tskvwaptask_
         }
            public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
            {
-               string sValue = "";
                try
                {
 
 
 
-                   return sValue;
+                   return "";
                }
                catch (Exception ex)
                {
@@ -876,13 +872,12 @@ namespace tskvwaptask_
 
           public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string,object>htContextItems, ref Exception exx)
         {
-            string sValue = "";
             try
             {
 
 
 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -894,13 +889,12 @@ namespace tskvwaptask_
         }
           public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
           {
-              string sValue = "";
               try
               {
 
 
 
-                  return sValue;
+                  return "";
               }
               catch (Exception ex)
               {
@@ -912,17 +906,15 @@ namespace tskvwaptask_
           }
 
           /// <summary>
-          /// nValue starts at 1, so this hook reports one instance for any link and item unless
-          /// code in the try changes it.
+          /// This hook reports one instance for any link and item.
           /// </summary>
           public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string,object>htContextItems)
         {
-            long nValue = 1;
             try
             {
             
 
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -933,12 +925,11 @@ namespace tskvwaptask_
         }
           public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
           {
-              long nValue = 1;
               try
               {
 
                 
-                  return nValue;
+                  return 1;
               }
               catch (Exception ex)
               {
@@ -949,7 +940,6 @@ namespace tskvwaptask_
           }
           public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string,object>htContextItems)
         {
-            long nValue = 1;
             try
             {
 
@@ -957,7 +947,7 @@ namespace tskvwaptask_
                
 
                 
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -968,14 +958,13 @@ namespace tskvwaptask_
         }
           public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
           {
-              long nValue = 1;
               try
               {
 
 
 
 
-                  return nValue;
+                  return 1;
               }
               catch (Exception ex)
               {
@@ -986,13 +975,12 @@ namespace tskvwaptask_
           }
           public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string,object>htContextItems, ref Exception exx)
         {
-            long nValue = 1;
             try
             {
 
 
 
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1003,13 +991,12 @@ namespace tskvwaptask_
         }
           public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
           {
-              long nValue = 1;
               try
               {
 
 
 
-                  return nValue;
+                  return 1;
               }
               catch (Exception ex)
               {
