@@ -1641,7 +1641,7 @@ namespace tskvwaptask_
                 // message, then the method label. The final "5" is passed through as given.
                 objIMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
